@@ -182,7 +182,7 @@ namespace OW05
                             // A failed read stops the loop, so rows after the failing register
                             // keep their previous values.
                             response = I2CRead(1, (byte)rows);
-                            if (response.Status != Welrevex.Bridge.ResponseStatus.Success)
+                            if (response.Status != Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
                             {
                                 AddTextToStatusLog("Register 0x" + rows.ToString("X2") + "read failed");
                                 return;
@@ -473,7 +473,7 @@ namespace OW05
             }
 
             Welrevex.Bridge.I2CResponse address = I2CRead(1, (byte)gainRegAddr);
-            if (address.Status != Welrevex.Bridge.ResponseStatus.Success)
+            if (address.Status != Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
             {
                 AddTextToStatusLog("EV Kit not found.");
                 return;
@@ -509,7 +509,7 @@ namespace OW05
             }
 
             address = I2CRead(1, (byte)gainRegAddr);
-            if (address.Status != Welrevex.Bridge.ResponseStatus.Success)
+            if (address.Status != Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
             {
                 AddTextToStatusLog("EV Kit not found.");
                 return -1;
@@ -837,7 +837,7 @@ namespace OW05
 
             // If the Vout read fails, VoutReadings and gainError stay at zero and are still
             // plotted, and the accuracy shown is 0.
-            if (Vout_Data.Status == Welrevex.Bridge.ResponseStatus.Success)
+            if (Vout_Data.Status == Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
             {
 
                 for (int i = 0; i < kAdcDecimationRate; i++)

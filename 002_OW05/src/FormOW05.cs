@@ -198,19 +198,19 @@ namespace OW05
 
                     AddTextToStatusLog("Serial Settings: " + rsp.ToString());
                  
-                    if (rsp == Bridge.ResponseStatus.SUCCESS)
+                    if (rsp == Bridge.ResponseStatus.SuccessfulResponse)
                     {
                        
-                        while (bridge.GetCommunicationStatus() != Bridge.CommunicationStatus.READY) ;
+                        while (bridge.GetCommunicationStatus() != Bridge.CommunicationStatus.Idle) ;
                         // Starts from an empty interface set so interface numbers from an earlier
                         // session cannot clash.
                         ret1 = bridge.RemoveAllInterfaces();
                         
                         //single SDA interface                        
-                        ret1 = bridge.AddInterface(Bridge.InterfaceType.SDA, I2CinterfaceNo);
+                        ret1 = bridge.AddInterface(Bridge.InterfaceType.I2C, I2CinterfaceNo);
                         bridge.I2CFrequency(I2CinterfaceNo, 200000);
                                                 
-                        while (bridge.GetCommunicationStatus() != Bridge.CommunicationStatus.READY) ;
+                        while (bridge.GetCommunicationStatus() != Bridge.CommunicationStatus.Idle) ;
                         
                         Bridge.Pin[] IO_Pins_A = new Bridge.Pin[2];
                         Bridge.Pin[] IO_Pins_B = new Bridge.Pin[2];
@@ -221,33 +221,33 @@ namespace OW05
                         IO_Pins_B[0] = LTDevKit.EXT_GPIO2;
                         IO_Pins_B[1] = LTDevKit.EXT_GPIO3;
 
-                        ret1 = bridge.AddInterface(Bridge.InterfaceType.IO, output_interface_num, IO_Pins_A);
-                        ret1 = bridge.GpioSetMode(output_interface_num, Bridge.PinMode.OUTPUT);
-                        ret1 = bridge.AddInterface(Bridge.InterfaceType.IO, input_interface_num, IO_Pins_B);
-                        ret1 = bridge.GpioSetMode(input_interface_num, Bridge.PinMode.OUTPUT);
+                        ret1 = bridge.AddInterface(Bridge.InterfaceType.Gpio, output_interface_num, IO_Pins_A);
+                        ret1 = bridge.GpioSetMode(output_interface_num, Bridge.PinMode.PullNone);
+                        ret1 = bridge.AddInterface(Bridge.InterfaceType.Gpio, input_interface_num, IO_Pins_B);
+                        ret1 = bridge.GpioSetMode(input_interface_num, Bridge.PinMode.PullNone);
 
                         //Vout                   
-                        ret1 = bridge.AddInterface(Bridge.InterfaceType.ADC, VoutInterfaceNo, VoutPinmap);
+                        ret1 = bridge.AddInterface(Bridge.InterfaceType.Adc, VoutInterfaceNo, VoutPinmap);
 
 
                         //Vsense_P                        
-                        ret1 = bridge.AddInterface(Bridge.InterfaceType.ADC, VsensePInterfaceNo, VsensePPinmap);
+                        ret1 = bridge.AddInterface(Bridge.InterfaceType.Adc, VsensePInterfaceNo, VsensePPinmap);
 
 
                         //Vsense_N                        
-                        ret1 = bridge.AddInterface(Bridge.InterfaceType.ADC, VsenseNInterfaceNo, VsenseNPinmap);
+                        ret1 = bridge.AddInterface(Bridge.InterfaceType.Adc, VsenseNInterfaceNo, VsenseNPinmap);
                           
                         // set DIN_IOVDD, IOVDD
                         Bridge.Pin[] VctrlPins = {LTDevKit.IOVDD, LTDevKit.DIN_IOVDD};
                         // Interface 0xa is a temporary one-pin interface: IOVDD is driven high,
                         // and the interface is removed so the same number can be reused to drive
                         // DIN_IOVDD low.
-                        ret1 = bridge.AddInterface(Bridge.InterfaceType.IO, 0xa, new Bridge.Pin[] { VctrlPins[0] });
+                        ret1 = bridge.AddInterface(Bridge.InterfaceType.Gpio, 0xa, new Bridge.Pin[] { VctrlPins[0] });
                         ret1 = bridge.GpioWrite(0xa, 1);
-                        ret1 = bridge.RemoveInterface(Bridge.InterfaceType.IO, 0xa);
-                        ret1 = bridge.AddInterface(Bridge.InterfaceType.IO, 0xa, new Bridge.Pin[] { VctrlPins[1] });
+                        ret1 = bridge.RemoveInterface(Bridge.InterfaceType.Gpio, 0xa);
+                        ret1 = bridge.AddInterface(Bridge.InterfaceType.Gpio, 0xa, new Bridge.Pin[] { VctrlPins[1] });
                         ret1 = bridge.GpioWrite(0xa, 0);
-                        ret1 = bridge.RemoveInterface(Bridge.InterfaceType.IO, 0xa);                       
+                        ret1 = bridge.RemoveInterface(Bridge.InterfaceType.Gpio, 0xa);                       
 
                         Cursor.Current = Cursors.Default;
                     
@@ -329,12 +329,12 @@ namespace OW05
                     response = bridge.I2CRead(I2CinterfaceNo, i, 1,0);
                    
                     // Blocks the UI thread with no timeout and logs one line on every poll.
-                    while (bridge.GetCommunicationStatus() != Bridge.CommunicationStatus.READY)
+                    while (bridge.GetCommunicationStatus() != Bridge.CommunicationStatus.Idle)
                     {
                         AddTextToStatusLog("waiting");
                     }           
 
-                    if (response.Status == Bridge.ResponseStatus.SUCCESS)
+                    if (response.Status == Bridge.ResponseStatus.SuccessfulResponse)
                     {
 
                         tsm_SlaveAddresses[slaveCount] = new ToolStripMenuItem("0x" + i.ToString("X2"));
@@ -640,7 +640,7 @@ namespace OW05
                 regCaseData += (data[i].ToString("X2"));
             }
 
-            if (retval == Bridge.ResponseStatus.SUCCESS)
+            if (retval == Bridge.ResponseStatus.SuccessfulResponse)
             {
                 AddTextToStatusLog("Data 0x" + regCaseData + " was written to address 0x" + regCaseAdd);                    
                 status = true;
@@ -655,15 +655,15 @@ namespace OW05
 
         public Bridge.I2CResponse I2CRead(byte len, byte registerAddress)
         {
-            if (checkDevice() == false) return new Bridge.I2CResponse(Bridge.ResponseStatus.ERROR_INVALID_PARAM, null);
+            if (checkDevice() == false) return new Bridge.I2CResponse(Bridge.ResponseStatus.paramErr, null);
             // len is a byte, so this rejects only 0.
-            if (len <= 0) return new Bridge.I2CResponse(Bridge.ResponseStatus.ERROR_INVALID_PARAM, null);
+            if (len <= 0) return new Bridge.I2CResponse(Bridge.ResponseStatus.paramErr, null);
             Bridge.I2CResponse retval;
 
             retval = bridge.I2CRead(I2CinterfaceNo, slaveAddress, len, registerAddress);
 
             // A failed read is returned without a log entry, and Data is not touched.
-            if (retval.Status != Bridge.ResponseStatus.SUCCESS) return retval;
+            if (retval.Status != Bridge.ResponseStatus.SuccessfulResponse) return retval;
 
             for(int i =0; i < len; i++)
                 AddTextToStatusLog("Data 0x" +retval.Data[i].ToString("X2") + " was read from address 0x" + (registerAddress+i).ToString("X2"));
