@@ -46,7 +46,6 @@ namespace HidLibrary
         static Dictionary<byte, bool> _pinLevels;
         static Dictionary<byte, Queue<byte>> _uartFifo;
         static Dictionary<byte, float[]> _pwm;
-        static HashSet<byte> _adcContinuous;
         static Queue<byte> _oneWireData;
 
         public static bool PluggedIn { get; private set; }
@@ -72,7 +71,6 @@ namespace HidLibrary
                 _pinLevels = new Dictionary<byte, bool>();
                 _uartFifo = new Dictionary<byte, Queue<byte>>();
                 _pwm = new Dictionary<byte, float[]>();
-                _adcContinuous = new HashSet<byte>();
                 _oneWireData = new Queue<byte>();
             }
         }
@@ -249,11 +247,7 @@ namespace HidLibrary
                     var pin = InterfacePins(Adc, args[0]).FirstOrDefault();
                     result = Enumerable.Range(0, args[1]).SelectMany(_ => BitConverter.GetBytes(AdcCode(pin))).ToArray();
                     break;
-                case 0x63: // AdcContConversion: start flag, then the sampling rate
-                    if (args[1] != 0)
-                        _adcContinuous.Add(args[0]);
-                    else
-                        _adcContinuous.Remove(args[0]);
+                case 0x63: // AdcContConversion: each read converts anew, so start and stop just succeed
                     break;
                 case 0x70: // OneWireSetup
                 case 0x73: // OneWireSkipRom
@@ -287,23 +281,24 @@ namespace HidLibrary
             return (type << 8) | number;
         }
 
+        // The board's fixed functions, as Bridge.Pin's aliases name them.
+        static readonly Dictionary<int, byte[]> FixedPins = new Dictionary<int, byte[]>
+        {
+            { Key(I2C, 0), new byte[] { 0x17, 0x16 } },
+            { Key(I2C, 1), new byte[] { 0x35, 0x34 } },
+            { Key(Spi, 0), new byte[] { 0x04, 0x05, 0x06, 0x07 } },
+            { Key(Spi, 1), new byte[] { 0x10, 0x11, 0x12, 0x13 } },
+            { Key(Spi, 2), new byte[] { 0x24, 0x25, 0x26, 0x27 } },
+            { Key(Uart, 0), new byte[] { 0x00, 0x01, 0x02, 0x03 } },
+            { Key(Uart, 1), new byte[] { 0x20, 0x21 } },
+            { Key(Uart, 2), new byte[] { 0x30, 0x31, 0x32, 0x33 } },
+        };
+
         static List<byte> DefaultPins(byte type, byte number)
         {
-            // The board's fixed functions, as Bridge.Pin's aliases name them.
-            var defaults = new Dictionary<int, byte[]>
-            {
-                { Key(I2C, 0), new byte[] { 0x17, 0x16 } },
-                { Key(I2C, 1), new byte[] { 0x35, 0x34 } },
-                { Key(Spi, 0), new byte[] { 0x04, 0x05, 0x06, 0x07 } },
-                { Key(Spi, 1), new byte[] { 0x10, 0x11, 0x12, 0x13 } },
-                { Key(Spi, 2), new byte[] { 0x24, 0x25, 0x26, 0x27 } },
-                { Key(Uart, 0), new byte[] { 0x00, 0x01, 0x02, 0x03 } },
-                { Key(Uart, 1), new byte[] { 0x20, 0x21 } },
-                { Key(Uart, 2), new byte[] { 0x30, 0x31, 0x32, 0x33 } },
-            };
             if (type == Adc && number < 10)
                 return new List<byte> { (byte)(0xA0 + number) };
-            return defaults.ContainsKey(Key(type, number)) ? defaults[Key(type, number)].ToList() : new List<byte>();
+            return FixedPins.ContainsKey(Key(type, number)) ? FixedPins[Key(type, number)].ToList() : new List<byte>();
         }
 
         static byte[] InterfacePins(byte type, byte number)
