@@ -1,5 +1,8 @@
 using System;
 using System.Linq;
+using System.Reflection;
+using System.Runtime.Serialization;
+using System.Threading;
 using HidLibrary;
 using Welrevex;
 using Xunit;
@@ -48,6 +51,28 @@ namespace Tests
             bridge.Close();
             Assert.Equal(Bridge.CommunicationStatus.Closed, bridge.GetCommunicationStatus());
             Assert.Equal(Bridge.ResponseStatus.ComPortUnavailable, bridge.GetPlatformInfo().Status);
+
+            // A path that is not present leaves HIDRaw without a device (Open answers
+            // ComPortUnavailable). Its finalizer must not throw then, which ends a program.
+            Assert.Equal(Bridge.ResponseStatus.ComPortUnavailable, new Bridge().Open(BridgeBoard.DevicePath + "x"));
+            var raw = FormatterServices.GetUninitializedObject(typeof(Bridge).Assembly.GetType("Welrevex.HIDRaw"));
+            raw.GetType().GetMethod("Finalize", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(raw, null);
+        }
+
+        [Fact]
+        public void CallsFromTwoThreadsEachGetTheirOwnReply()
+        {
+            Open();
+            bridge.AddInterface(Bridge.InterfaceType.I2C, 0);
+            bridge.AddInterface(Bridge.InterfaceType.Gpio, 1, Bridge.Pin.P5_0, Bridge.Pin.P5_1);
+            bridge.I2CWrite(0, 0x1C, new byte[] { 0x30, 0x5A });
+            bridge.GpioWrite(1, 0x02);
+            bool gpioRight = false;
+            var gpio = new Thread(() => gpioRight = Enumerable.Range(0, 200).All(i => bridge.GpioRead(1).Data == 0x02));
+            gpio.Start();
+            Assert.True(Enumerable.Range(0, 200).All(i => bridge.I2CRead(0, 0x1C, 1, 0x30).Data?[0] == 0x5A));
+            gpio.Join();
+            Assert.True(gpioRight);
         }
 
         [Fact]
@@ -112,7 +137,8 @@ namespace Tests
             Assert.Equal(Ok, bridge.SpiFrequency(0, 1000000));
             Assert.Equal(new UInt32[] { 0xA5, 0x3C }, bridge.SpiWrite(0, new UInt32[] { 0xA5, 0x3C }).Data);
             Assert.Equal(Ok, bridge.AddInterface(Bridge.InterfaceType.ThreeWireSpi, 1, Bridge.Pin.P1_0, Bridge.Pin.P1_1, Bridge.Pin.P1_3));
-            Assert.Equal(new UInt32[] { 0x81 }, bridge.Spi3WireWriteRead(1, 1, 1, new UInt32[] { 0x81 }).Data);
+            // The board reads as many bytes as asked for; the line gives back what was written.
+            Assert.Equal(new UInt32[] { 0x81 }, bridge.Spi3WireWriteRead(1, 1, 1, new UInt32[] { 0x81, 0x42 }).Data);
         }
 
         [Theory]

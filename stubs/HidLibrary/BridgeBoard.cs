@@ -163,8 +163,11 @@ namespace HidLibrary
                 case 0x11: // SpiFrequency
                     break;
                 case 0x12: // SpiWrite: what goes out on MOSI comes back on MISO
-                case 0x13: // Spi3WireWriteRead
                     result = args.Skip(1).ToArray();
+                    break;
+                case 0x13: // Spi3WireWriteRead: interface, read length, deassert, data
+                    // The shared line reads back what was written, then zeros, up to the read length.
+                    result = args.Skip(3).Concat(new byte[args[1]]).Take(args[1]).ToArray();
                     break;
                 case 0x20: // I2CFrequency
                     break;

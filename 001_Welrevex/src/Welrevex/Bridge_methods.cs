@@ -36,10 +36,15 @@ namespace Welrevex
                             RegistryKey subKey3 = key2.OpenSubKey(portNameKey);
                             RegistryKey subKey4 = subKey3.OpenSubKey("Device Parameters");
                             ports.Add((string)subKey4.GetValue("PortName"));
+                            subKey4.Close();
+                            subKey3.Close();
                         }
+                        key2.Close();
                     }
                 }
+                key1.Close();
             }
+            enumKey.Close();
             return ports;
         }
  
@@ -141,6 +146,9 @@ namespace Welrevex
         }
 
         /* Sends the desired message to the MAX32630 and listens for a response */
+        // Synchronized: callers on other threads wait here, so each exchange has the reply buffer
+        // and flags to itself.
+        [System.Runtime.CompilerServices.MethodImpl(System.Runtime.CompilerServices.MethodImplOptions.Synchronized)]
         private GenericResponse SendAndReceiveMessage(byte[] sentMessage, int sentMessageLength)
         {
             // This is the command code, not a sequence number; PortDataReceived accepts only
@@ -266,6 +274,13 @@ namespace Welrevex
         /* Open the port with the given name */
         public ResponseStatus Open(String portName)
         {
+            // A port left open by an earlier Open is closed and its handler detached before the
+            // adapter is replaced.
+            if (this._adapter != null)
+            {
+                this._adapter.DataReceived -= this.PortDataReceived;
+                this.Close();
+            }
             // Names beginning with "COM" select the CDC adapter; every other name selects the HID
             // adapter.
             if (portName.StartsWith("COM"))
@@ -305,6 +320,8 @@ namespace Welrevex
                 // An 8000 ms byte timeout with AutoReset off, so it fires once per Start.
                 // PortDataReceived starts it again on each partial chunk.
                 this._timeoutTimer.Interval = 8000;
+                // Removed before it is added, so an Open after Close keeps exactly one handler.
+                this._timeoutTimer.Elapsed -= new System.Timers.ElapsedEventHandler(ByteTimeoutEvent);
                 this._timeoutTimer.Elapsed += new System.Timers.ElapsedEventHandler(ByteTimeoutEvent);
                 this._timeoutTimer.AutoReset = false;
                 this._timeoutTimer.Stop();
@@ -796,8 +813,8 @@ namespace Welrevex
             /* Get the number of available bits per data frame in the SPI lane */
             byte numOfBits = this._spiDictionary[interfaceNo];
 
-            // Same frame-width lookup and encoding as SpiWrite. The message carries only command,
-            // interface and data bytes.
+            // Same frame-width lookup and encoding as SpiWrite. The message carries command,
+            // interface, read length, deassert flag and data bytes.
             byte[] dataToSend;
             /* Get byte array from value according to the number of bits */
             if (numOfBits > 16)
@@ -844,8 +861,8 @@ namespace Welrevex
                 }
             }
 
-            byte pkgLength = (byte)(dataToSend.Length + 2);
-            byte[] msgHead = new byte[] { pkgLength, (byte)ProtocolCommands.Spi3WireWriteRead, interfaceNo};
+            byte pkgLength = (byte)(dataToSend.Length + 4);
+            byte[] msgHead = new byte[] { pkgLength, (byte)ProtocolCommands.Spi3WireWriteRead, interfaceNo, readLength, deassertSS};
             byte[] msg = new byte[dataToSend.Length + msgHead.Length];
             msgHead.CopyTo(msg, 0);
             dataToSend.CopyTo(msg, msgHead.Length);
@@ -1418,8 +1435,8 @@ namespace Welrevex
         /* Close the device connection */
         public void Close()
         {
-            // Closing a device that is not open does nothing.
-            if (!this._adapter.IsOpen)
+            // Closing a device that is not open, or never opened, does nothing.
+            if (this._adapter == null || !this._adapter.IsOpen)
                 return;
             
             this._adapter.Close();

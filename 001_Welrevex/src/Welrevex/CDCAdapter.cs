@@ -141,6 +141,7 @@ namespace Welrevex
                         {
                             RegistryKey endsubKey = subsubKey.OpenSubKey(endsubname);
                             RegistryKey tailsubKey = endsubKey.OpenSubKey("Device Parameters");
+                            endsubKey.Close();
                             // Instances without "Device Parameters" are skipped. If the PortName
                             // value is missing, null is added, and null never equals a port name.
                             if (tailsubKey == null)
@@ -148,10 +149,14 @@ namespace Welrevex
                                 continue;
                             }
                             validPorts.Add((string)tailsubKey.GetValue("PortName"));
+                            tailsubKey.Close();
                         }
+                        subsubKey.Close();
                     }
                 }
+                subKey.Close();
             }
+            enumKey.Close();
             return validPorts;
         }
     }

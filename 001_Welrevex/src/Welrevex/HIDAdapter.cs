@@ -27,6 +27,9 @@ namespace Welrevex
 
         public void Close()
         {
+            // An adapter that was never opened has no device to close.
+            if (_device == null)
+                return;
             _device.StopListen();
             _device.Close();
         }

@@ -161,9 +161,9 @@ namespace Welrevex
                 if (DataReceived != null)
                 {
                     var rawData = new byte[report.Data[0]];
-                    // The length byte must be strictly below Data.Length - 1. With 64 data bytes,
-                    // 62 is delivered and 63 is dropped.
-                    if (rawData.Length < (report.Data.Length - 1))
+                    // The length byte can be at most Data.Length - 1, as in Write. With 64 data
+                    // bytes, 63 is delivered and a larger count is dropped.
+                    if (rawData.Length <= (report.Data.Length - 1))
                     {
                         Array.Copy(report.Data, 1, rawData, 0, rawData.Length);
                         DataReceived(rawData);
@@ -201,8 +201,8 @@ namespace Welrevex
         public void Dispose()
         {
             // Also runs from the finalizer, so an undisposed instance closes its device when it is
-            // collected.
-            _hidDevice.CloseDevice();
+            // collected. An instance whose constructor found no device has none to close.
+            _hidDevice?.CloseDevice();
             GC.SuppressFinalize(this);
         }
 
