@@ -75,6 +75,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ConnectToABoardUnpluggedMeanwhileKeepsNoBridge()
+        {
+            Run(() =>
+            {
+                var form = Start(false);
+                WhenShown<FormSelectBridge>(dialog =>
+                {
+                    BridgeBoard.PluggedIn = false;
+                    Click(dialog, "Connect");
+                });
+                ClickMenu(form, "selectPortToolStripMenuItem");
+                Assert.Contains("Serial Settings: ComPortUnavailable", Log(form));
+                Assert.Contains("Cannot communicate with the device!", Log(form));
+                Assert.DoesNotContain("Connected", Log(form));
+                Assert.Null(Get<Bridge>(form, "bridge"));
+            });
+        }
+
+        [Fact]
         public void FindSlaveDevicesListsAndSelectsTheChip()
         {
             Run(() =>
@@ -124,7 +143,7 @@ namespace Tests
         }
 
         [Fact]
-        public void GainKeepsTheRegisterUpperBitsAndIgnoresAByteOutsideTheCodes()
+        public void GainKeepsTheRegisterUpperBits()
         {
             Run(() =>
             {
@@ -132,8 +151,7 @@ namespace Tests
                 SetRegister(form, 0x00, 0xA3);
                 Get<ADIButton>(form, "gainButton80").PerformClick();
                 Assert.Equal(0xA4, Register(form, 0x00));
-                Assert.Equal(-1, Call(form, "readGain"));
-                Assert.Equal("10", Get<TextBox>(form, "gainBox").Text);
+                Assert.Equal("80", Get<TextBox>(form, "gainBox").Text);
             });
         }
 
@@ -285,12 +303,20 @@ namespace Tests
             {
                 var form = Start();
                 var button = Get<ADIButton>(form, "registersTabHexToDecButton");
+                // A value out of range, then one that does not parse, becomes 0 with a message;
+                // the rows below it are converted all the same.
+                Row(form, "0x30").Cells[3].Value = "0x1FF";
+                WhenShown<Form>(box => box.Close(), "MessageBoxForm");
                 Call(form, "registersTabHexToDecButton_Click", null, EventArgs.Empty);
                 Assert.Equal("Decimal", button.Text);
+                Assert.Equal("0", Row(form, "48").Cells[3].Value);
                 Assert.Equal("79", Row(form, "49").Cells[3].Value);
 
+                Row(form, "48").Cells[3].Value = "4x";
+                WhenShown<Form>(box => box.Close(), "MessageBoxForm");
                 Call(form, "registersTabHexToDecButton_Click", null, EventArgs.Empty);
                 Assert.Equal("Hexadecimal", button.Text);
+                Assert.Equal("0", Row(form, "0x30").Cells[3].Value);
                 Assert.Equal("0x4F", Row(form, "0x31").Cells[3].Value);
             });
         }

@@ -72,15 +72,15 @@ namespace OW05
                     TempStr = registersDataGridView.Rows[i].Cells[3].Value.ToString();
                     TempStr = TempStr.Replace("0x", "00");
                     TempStr = TempStr.Replace("0X", "00");
-                    convertStrValue = int.Parse(TempStr, NumberStyles.Integer);
-                    // Register values are single bytes, so anything outside 0 to 255 is reset to
-                    // "0" and the conversion stops at that row.
-                    if (convertStrValue < 0 || convertStrValue > 255)
+                    // Register values are single bytes, so a value that does not parse or lies
+                    // outside 0 to 255 is reset to "0", and the conversion goes on with the next
+                    // row.
+                    if (!int.TryParse(TempStr, NumberStyles.Integer, null, out convertStrValue) || convertStrValue < 0 || convertStrValue > 255)
                     {
                         registersDataGridView.Rows[i].Cells[3].Value = "0";
-                        if (registersDataGridView.Rows[i].Cells[0].Value != null) // Avoid message if default value of row is invalid
+                        if (registersDataGridView.Rows[i].Cells[1].Value != null) // Avoid message if default value of row is invalid
                             MessageBox.Show("Value for " + registersDataGridView.Rows[i].Cells[1].Value.ToString() + " should be between 0x00 and 0xFF");
-                        return;
+                        continue;
                     }
                     registersDataGridView.Rows[i].Cells[3].Value = "0x" + convertStrValue.ToString("X2");
                 }
@@ -102,13 +102,12 @@ namespace OW05
                     TempStr = registersDataGridView.Rows[i].Cells[3].Value.ToString();
                     TempStr = TempStr.Replace("0x", "00");
                     TempStr = TempStr.Replace("0X", "00");
-                    convertStrValue = int.Parse(TempStr, NumberStyles.HexNumber);
-                    if (convertStrValue < 0 || convertStrValue > 255)
+                    if (!int.TryParse(TempStr, NumberStyles.HexNumber, null, out convertStrValue) || convertStrValue < 0 || convertStrValue > 255)
                     {
                         registersDataGridView.Rows[i].Cells[3].Value = "0";
                         if (registersDataGridView.Rows[i].Cells[1].Value != null) // Avoid message if default value of row is invalid
                             MessageBox.Show("Value for " + registersDataGridView.Rows[i].Cells[1].Value.ToString() + " should be between 0x00 and 0xFF");
-                        return;
+                        continue;
                     }
                     registersDataGridView.Rows[i].Cells[3].Value = convertStrValue.ToString();
                 }
@@ -343,6 +342,7 @@ namespace OW05
             ClassFileIO fileIO = new ClassFileIO();
             string filename = Directory.GetCurrentDirectory();
             string TempStr;
+            bool skipped = false;
 
             if (fileIO.ShowDialogGetOpenFileName(out filename, "Comma Seperated Values |*.CSV") != DialogResult.OK)
                 return;
@@ -360,7 +360,7 @@ namespace OW05
 
             // The first line must contain the header name. The second line holds the column names
             // and is skipped.
-            if (!reader.ReadLine().Contains(headername))
+            if (!(reader.ReadLine() ?? "").Contains(headername))
             {
                 reader.Dispose();
                 MessageBox.Show("Selected file is not in MAX49918 configuration format!", "Incorrect file!", MessageBoxButtons.OK, MessageBoxIcon.Error);
@@ -411,9 +411,12 @@ namespace OW05
                 }
                 catch (Exception)
                 {
+                    skipped = true;
                 }
             }
             reader.Dispose();
+            if (skipped)
+                MessageBox.Show("Lines that are not in MAX49918 configuration format were skipped.", "Incorrect lines!", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
         #endregion
 
@@ -493,8 +496,8 @@ namespace OW05
         }
 
         /// <summary>
-        /// Returns the gain in the register at address 0, or -1 when there is no bridge, the read
-        /// fails, or the byte is not one of the eight codes.
+        /// Returns the gain in the register at address 0, or -1 when there is no bridge or the read
+        /// fails.
         /// </summary>
         private int readGain()
         {
@@ -515,9 +518,8 @@ namespace OW05
                 return -1;
             }
 
-            // The whole register byte is matched, not just the low 3 bits. A value with any of the
-            // upper five bits set falls to default and returns -1.
-            switch (address.Data[0])
+            // Only the low 3 bits carry the gain code; setGain keeps the upper five as they are.
+            switch (address.Data[0] & 0x07)
             {
                 case 0:
                     gainValue = 10;

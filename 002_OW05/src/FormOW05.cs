@@ -193,7 +193,8 @@ namespace OW05
                     catch (Bridge.VersionMismatchException evme)
                     {
                         MessageBox.Show(evme.Message, "Version Mismatch", MessageBoxButtons.OK, MessageBoxIcon.Error);                                               
-                        return;
+                        // The handler below closes the bridge, drops it and disposes the dialog.
+                        throw;
                     }
 
                     AddTextToStatusLog("Serial Settings: " + rsp.ToString());
@@ -251,6 +252,11 @@ namespace OW05
 
                         Cursor.Current = Cursors.Default;
                     
+                    }
+                    else
+                    {
+                        // A port that did not open is a setup failure too.
+                        throw new System.IO.IOException("Open answered " + rsp.ToString());
                     }
 
                 }

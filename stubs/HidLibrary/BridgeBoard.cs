@@ -48,7 +48,10 @@ namespace HidLibrary
         static Dictionary<byte, float[]> _pwm;
         static Queue<byte> _oneWireData;
 
-        public static bool PluggedIn { get; private set; }
+        /// <summary>
+        /// A test may unplug the board; PowerCycle plugs it back.
+        /// </summary>
+        public static bool PluggedIn { get; set; }
 
         static BridgeBoard()
         {
