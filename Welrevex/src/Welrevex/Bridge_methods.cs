@@ -920,11 +920,9 @@ namespace Welrevex
             {
                 Array.Reverse(frequencyHzData);
             }
-            byte[] auxData = frequencyHzData;
-
             // Same little-endian frequency layout as SpiFrequency. Length 6 covers command,
             // interface and 4 frequency bytes.
-            byte[] msg = new byte[] { 6, (byte)ProtocolCommands.I2CFrequency, interfaceNo, auxData[0], auxData[1], auxData[2], auxData[3] };
+            byte[] msg = new byte[] { 6, (byte)ProtocolCommands.I2CFrequency, interfaceNo, frequencyHzData[0], frequencyHzData[1], frequencyHzData[2], frequencyHzData[3] };
             
             GenericResponse rsp = SendAndReceiveMessage(msg, msg.Length);
             return rsp.Status;
@@ -1145,10 +1143,8 @@ namespace Welrevex
         /* Read the state of the pins set as General Purpose */
         public GpioResponse GpioRead(byte interfaceNo)
         {
-            byte command = (byte)ProtocolCommands.GpioRead;
-            byte pkgLength = 2;
             // Length 2 covers command and interface.
-            byte[] msg = new byte[] { pkgLength, command, interfaceNo };
+            byte[] msg = new byte[] { 2, (byte)ProtocolCommands.GpioRead, interfaceNo };
             byte data = 0;
 
             GenericResponse rsp = SendAndReceiveMessage(msg, msg.Length);
@@ -1213,7 +1209,7 @@ namespace Welrevex
                 {
                     Array.Reverse(aux);
                 }
-                value = (float)(BitConverter.ToSingle(aux, 0));
+                value = BitConverter.ToSingle(aux, 0);
             }
 
             return new PwmResponse(rsp.Status, value);
@@ -1282,7 +1278,7 @@ namespace Welrevex
                 // Each sample is 2 bytes, after the 2 header bytes counted in Data[0], so 4
                 // samples need Data[0] = 10. A length byte caps at 255, so at most 126 samples can
                 // match.
-                byte receivedSamples = (byte)((rsp.Data[0] - 2) / 2);
+                byte receivedSamples = (byte)((rsp.Data[0] - _minPackageLength) / 2);
                 if (receivedSamples != nSamples)
                 {
                     return new AdcDataResponse(ResponseStatus.NullResponse, null);

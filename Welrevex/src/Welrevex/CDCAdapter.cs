@@ -71,7 +71,7 @@ namespace Welrevex
                     _comPort.DataBits = 8;
                     _comPort.StopBits = StopBits.One;
                     _comPort.Handshake = Handshake.None;
-                    _comPort.Parity = (Parity)Enum.Parse(typeof(Parity), "None");
+                    _comPort.Parity = Parity.None;
                     _comPort.RtsEnable = true;
                     _comPort.DtrEnable = true;
                     // Removing the handler before adding it keeps exactly one handler when Open
