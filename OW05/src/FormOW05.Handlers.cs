@@ -154,7 +154,7 @@ namespace OW05
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                ushort rows;
+                ushort registerAddress;
                 int convertStrValue;
                 string TempStr;
                 Welrevex.Bridge.I2CResponse response;
@@ -170,24 +170,24 @@ namespace OW05
                              continue;
 
                             if (registersTabHexToDecButton.Text == "Decimal")
-                                rows = ushort.Parse((registersDataGridView.Rows[i].Cells[0].Value).ToString(), NumberStyles.Integer);
+                                registerAddress = ushort.Parse((registersDataGridView.Rows[i].Cells[0].Value).ToString(), NumberStyles.Integer);
                             else
                             {
                                 TempStr = registersDataGridView.Rows[i].Cells[0].Value.ToString();
                                 TempStr = TempStr.Replace("0x", "00");
                                 TempStr = TempStr.Replace("0X", "00");
-                                rows = ushort.Parse(TempStr, NumberStyles.HexNumber);
+                                registerAddress = ushort.Parse(TempStr, NumberStyles.HexNumber);
                             }
                             // A failed read stops the loop, so rows after the failing register
                             // keep their previous values.
-                            response = I2CRead(1, (byte)rows);
+                            response = I2CRead(1, (byte)registerAddress);
                             if (response.Status != Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
                             {
-                                AddTextToStatusLog("Register 0x" + rows.ToString("X2") + "read failed");
+                                AddTextToStatusLog("Register 0x" + registerAddress.ToString("X2") + "read failed");
                                 return;
                             }
                             else
-                                convertStrValue = (int)response.Data[0];
+                                convertStrValue = response.Data[0];
 
                             if (registersTabHexToDecButton.Text == "Decimal")
                             {
@@ -227,7 +227,7 @@ namespace OW05
             try
             {
                 Cursor.Current = Cursors.WaitCursor;
-                ushort rows;
+                ushort registerAddress;
                 string TempStr, TempStr2;
                 int raw_value;
 
@@ -240,7 +240,7 @@ namespace OW05
                     {
                         if (registersTabHexToDecButton.Text == "Decimal")
                         {
-                            rows = ushort.Parse(registersDataGridView.Rows[i].Cells[0].Value.ToString(), NumberStyles.Integer);
+                            registerAddress = ushort.Parse(registersDataGridView.Rows[i].Cells[0].Value.ToString(), NumberStyles.Integer);
                             TempStr2 = registersDataGridView.Rows[i].Cells[3].Value.ToString();
                             raw_value = int.Parse(TempStr2, NumberStyles.Integer);
                         }
@@ -249,7 +249,7 @@ namespace OW05
                             TempStr = registersDataGridView.Rows[i].Cells[0].Value.ToString();
                             TempStr = TempStr.Replace("0x", "00");
                             TempStr = TempStr.Replace("0X", "00");
-                            rows = ushort.Parse(TempStr, NumberStyles.HexNumber);
+                            registerAddress = ushort.Parse(TempStr, NumberStyles.HexNumber);
 
                             TempStr2 = registersDataGridView.Rows[i].Cells[3].Value.ToString();
                             TempStr2 = TempStr2.Replace("0x", "00");
@@ -259,13 +259,13 @@ namespace OW05
                         // Two-byte write: the register address, then the data. The (byte) casts
                         // keep only the low 8 bits, so an address or value above 0xFF is written
                         // wrapped, e.g. 0x1FF becomes 0xFF.
-                        temp[0] = (byte)rows;
+                        temp[0] = (byte)registerAddress;
                         temp[1] = (byte)raw_value;
                         // The first failed write stops the loop, and later selected rows are not
                         // written.
                         if (!I2CWrite(temp))
                         {
-                            AddTextToStatusLog("Failed to write to address 0x" + rows.ToString("X2"));
+                            AddTextToStatusLog("Failed to write to address 0x" + registerAddress.ToString("X2"));
                             return;
                         }
                     }
@@ -432,7 +432,7 @@ namespace OW05
 
         private void setGain(int gain)
         {
-            int a;  // Current register value; the upper 5 bits are kept
+            int registerValue;  // the upper 5 bits are kept
             byte[] temp2 = new byte[2];
             ushort gainRegAddr = 0;
             int gainValue;
@@ -475,19 +475,19 @@ namespace OW05
                 return;
             }
 
-            Welrevex.Bridge.I2CResponse address = I2CRead(1, (byte)gainRegAddr);
-            if (address.Status != Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
+            Welrevex.Bridge.I2CResponse response = I2CRead(1, (byte)gainRegAddr);
+            if (response.Status != Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
             {
                 AddTextToStatusLog("EV Kit not found.");
                 return;
             }
             else
-                a = (int)address.Data[0];
+                registerValue = response.Data[0];
 
             temp2[0] = (byte)gainRegAddr;
             // Read-modify-write: only the low 3 bits carry the gain code. For a register value of
             // 0xA3 and gain 80 (code 4), the write is (0xA3 & 0xF8) | 4 = 0xA4.
-            temp2[1] = (byte)((a & 0xF8) | gainValue);
+            temp2[1] = (byte)((registerValue & 0xF8) | gainValue);
 
             if (!I2CWrite(temp2))
             {
@@ -502,7 +502,7 @@ namespace OW05
         private int readGain()
         {
             ushort gainRegAddr = 0;
-            Welrevex.Bridge.I2CResponse address;
+            Welrevex.Bridge.I2CResponse response;
             int gainValue = 0;
 
             if (bridge == null)
@@ -511,15 +511,15 @@ namespace OW05
                 return -1;
             }
 
-            address = I2CRead(1, (byte)gainRegAddr);
-            if (address.Status != Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
+            response = I2CRead(1, (byte)gainRegAddr);
+            if (response.Status != Welrevex.Bridge.ResponseStatus.SuccessfulResponse)
             {
                 AddTextToStatusLog("EV Kit not found.");
                 return -1;
             }
 
             // Only the low 3 bits carry the gain code; setGain keeps the upper five as they are.
-            switch (address.Data[0] & 0x07)
+            switch (response.Data[0] & 0x07)
             {
                 case 0:
                     gainValue = 10;
@@ -759,7 +759,7 @@ namespace OW05
             // avgErr is divided by it.
             const int kAdcDecimationRate = 1;
             const double kVAdcMax = 1.65;
-            double kAmpGain = 1.2;
+            double kVAdcFullScale = 1.2;
 
             double kVSenseUV = 0.05;
             double[] VoutReadings = new double[kAdcDecimationRate];
@@ -791,8 +791,8 @@ namespace OW05
                 {
                     // Raw ADC counts are scaled to volts against a 1.2 V full scale: 32768 counts
                     // gives about 0.6 V.
-                    double v1 = ((kAmpGain * Vsense_P.Data[i])) / 65535.0;
-                    double v2 = ((kAmpGain * Vsense_N.Data[i])) / 65535.0;
+                    double v1 = ((kVAdcFullScale * Vsense_P.Data[i])) / 65535.0;
+                    double v2 = ((kVAdcFullScale * Vsense_N.Data[i])) / 65535.0;
 
                     // The difference is multiplied by 1000, so vSensed is in thousandths of a
                     // volt, and the gain thresholds below use that unit.
@@ -846,7 +846,7 @@ namespace OW05
                 {
                     // Vout uses five times the ADC full scale, 6 V at 65535 counts, so the output
                     // can be read above 1.2 V.
-                    VoutReadings[i] = Vout_Data.Data[i] / 65535.0 * kAmpGain * 5;
+                    VoutReadings[i] = Vout_Data.Data[i] / 65535.0 * kVAdcFullScale * 5;
 
                     if (current_scope == scope2)
                     {
@@ -1005,13 +1005,13 @@ namespace OW05
                     return;
                 }
 
-                const double kAmpGain = 1.2;
+                const double kVAdcFullScale = 1.2;
                 int switchGain;
                 Welrevex.Bridge.AdcResponse Vsense_P = bridge.AdcRead(VsensePInterfaceNo);
-                double v1 = ((kAmpGain * Vsense_P.Data)) / 65535.0;
+                double v1 = ((kVAdcFullScale * Vsense_P.Data)) / 65535.0;
                 
                 Welrevex.Bridge.AdcResponse Vsense_N = bridge.AdcRead(VsenseNInterfaceNo);
-                double v2 = ((kAmpGain * Vsense_N.Data)) / 65535.0;
+                double v2 = ((kVAdcFullScale * Vsense_N.Data)) / 65535.0;
 
                 double vSensed = (v1 - v2) * 1000;
                 debugVSenseTB.Text = vSensed.ToString("N4");

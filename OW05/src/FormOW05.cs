@@ -187,7 +187,7 @@ namespace OW05
                     Bridge.ResponseStatus ret1, rsp;                    
                     try
                     {
-                        rsp = bridge.Open(Convert.ToString(bridgePort));
+                        rsp = bridge.Open(bridgePort);
                       
                     }
                     catch (Bridge.VersionMismatchException evme)
@@ -451,8 +451,8 @@ namespace OW05
                 tmpScopeReadSize = totalDataCounter; 
             } else
             {
-                if (tmpScopeReadSize != 0 && totalDataCounter >= (uint)MAX_X_AXIS_INDEX)
-                    tmpScopeReadSize = (uint)MAX_X_AXIS_INDEX;
+                if (tmpScopeReadSize != 0 && totalDataCounter >= MAX_X_AXIS_INDEX)
+                    tmpScopeReadSize = MAX_X_AXIS_INDEX;
             }
 
             
@@ -480,7 +480,7 @@ namespace OW05
             if (history == null) return;
             // This branch is taken only while fewer than 16 samples are shown, because the clamp
             // above raises tmpScopeReadSize to 16 once 16 samples exist.
-            if (tmpScopeReadSize < (uint)MAX_X_AXIS_INDEX)
+            if (tmpScopeReadSize < MAX_X_AXIS_INDEX)
             {
                 for (int i = 0; i < history.Length; i++)
                 {
@@ -491,10 +491,10 @@ namespace OW05
                 {
                     // The window starts at the first collected sample. E.g. 5 samples with a
                     // larger scope buffer gives tmpScopeReadSize 5 and start 0.
-                    scopeStartIndex = Convert.ToUInt32(totalDataCounter - tmpScopeReadSize);
+                    scopeStartIndex = totalDataCounter - tmpScopeReadSize;
                     for (int i = 0; i < scope.Channels.Count; i++)
                     {
-                        scope.Channels[i].Data.SetYData(history[i], scopeStartIndex, (uint)MAX_X_AXIS_INDEX);
+                        scope.Channels[i].Data.SetYData(history[i], scopeStartIndex, MAX_X_AXIS_INDEX);
                     }
                 }
                 catch (Exception e)
@@ -521,12 +521,11 @@ namespace OW05
 
                     try
                     {
-                        // 496 is MAX_SAMPLES - MAX_X_AXIS_INDEX (512 - 16), so the window always
-                        // shows the last 16 slots of the full history.
-                        scopeStartIndex = Convert.ToUInt32(496);
+                        // The window always shows the last 16 slots of the full history, from 496.
+                        scopeStartIndex = MAX_SAMPLES - MAX_X_AXIS_INDEX;
                         for (int i = 0; i < scope.Channels.Count; i++)
                         {
-                            scope.Channels[i].Data.SetYData(history[i], scopeStartIndex, (uint)MAX_X_AXIS_INDEX);
+                            scope.Channels[i].Data.SetYData(history[i], scopeStartIndex, MAX_X_AXIS_INDEX);
                         }
                     }
                     catch (Exception e)
@@ -552,10 +551,10 @@ namespace OW05
                     {
                         // Window start is the last 16 samples: with 20 samples it starts at 4 and
                         // shows 4..19.
-                        scopeStartIndex = Convert.ToUInt32(totalDataCounter - (UInt32)MAX_X_AXIS_INDEX);
+                        scopeStartIndex = totalDataCounter - MAX_X_AXIS_INDEX;
                         for (int i = 0; i < scope.Channels.Count; i++)
                         {
-                            scope.Channels[i].Data.SetYData(history[i], scopeStartIndex, (uint)MAX_X_AXIS_INDEX);
+                            scope.Channels[i].Data.SetYData(history[i], scopeStartIndex, MAX_X_AXIS_INDEX);
                         }
                     }
                     catch (Exception e)
