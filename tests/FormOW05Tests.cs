@@ -188,8 +188,8 @@ namespace Tests
             {
                 var form = Start();
                 var scope = Get<Scope>(form, "scope1");
-                var max = Get<ADINumericUpDown>(form, "maxTempNumericUpDown");
-                var min = Get<ADINumericUpDown>(form, "minTempNumericUpDown");
+                var max = Get<ADINumericUpDown>(form, "maxVoltageNumericUpDown");
+                var min = Get<ADINumericUpDown>(form, "minVoltageNumericUpDown");
                 Get<ADICheckBox>(form, "autoScale_Checkbox").Checked = false;
                 // Seeded from the range shown: the designer's -64..150 while no data is held.
                 Assert.True(max.Enabled);

@@ -355,15 +355,15 @@ namespace OW05
             this.clearGraphButton = new LookAndFeel.ADIButton();
             this.autoScale_Checkbox = new LookAndFeel.ADICheckBox();
             this.label38 = new System.Windows.Forms.Label();
-            this.maxTempNumericUpDown = new LookAndFeel.ADINumericUpDown();
+            this.maxVoltageNumericUpDown = new LookAndFeel.ADINumericUpDown();
             this.label43 = new System.Windows.Forms.Label();
-            this.minTempNumericUpDown = new LookAndFeel.ADINumericUpDown();
+            this.minVoltageNumericUpDown = new LookAndFeel.ADINumericUpDown();
             this.debugstartPollingButton = new LookAndFeel.ADIButton();
             this.debugclearGraphButton = new LookAndFeel.ADIButton();
             this.debugAutoScaleMaxVoltageLabel = new System.Windows.Forms.Label();
-            this.debugmaxTempNumericUpDown = new LookAndFeel.ADINumericUpDown();
+            this.debugmaxVoltageNumericUpDown = new LookAndFeel.ADINumericUpDown();
             this.debugAutoScaleMinVoltageLabel = new System.Windows.Forms.Label();
-            this.debugminTempNumericUpDown = new LookAndFeel.ADINumericUpDown();
+            this.debugminVoltageNumericUpDown = new LookAndFeel.ADINumericUpDown();
             this.debugAutoScale_Checkbox = new LookAndFeel.ADICheckBox();
             this.panel5 = new System.Windows.Forms.Panel();
             this.debugCurrentLabel = new System.Windows.Forms.Label();
@@ -1191,9 +1191,9 @@ namespace OW05
             this.panel4.Controls.Add(this.clearGraphButton);
             this.panel4.Controls.Add(this.autoScale_Checkbox);
             this.panel4.Controls.Add(this.label38);
-            this.panel4.Controls.Add(this.maxTempNumericUpDown);
+            this.panel4.Controls.Add(this.maxVoltageNumericUpDown);
             this.panel4.Controls.Add(this.label43);
-            this.panel4.Controls.Add(this.minTempNumericUpDown);
+            this.panel4.Controls.Add(this.minVoltageNumericUpDown);
             this.panel4.Dock = System.Windows.Forms.DockStyle.Fill;
             this.panel4.Location = new System.Drawing.Point(2, 2);
             this.panel4.Margin = new System.Windows.Forms.Padding(2);
@@ -1248,28 +1248,28 @@ namespace OW05
             this.label38.TabIndex = 10;
             this.label38.Text = "Max Voltage";
             // 
-            // maxTempNumericUpDown
+            // maxVoltageNumericUpDown
             // 
-            this.maxTempNumericUpDown.DecimalPlaces = 1;
-            this.maxTempNumericUpDown.Enabled = false;
-            this.maxTempNumericUpDown.EnforceMultiple = false;
-            this.maxTempNumericUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.maxTempNumericUpDown.Increment = 1;
-            this.maxTempNumericUpDown.IncrementFloat = 0.1D;
-            this.maxTempNumericUpDown.Location = new System.Drawing.Point(142, 141);
-            this.maxTempNumericUpDown.Maximum = 255;
-            this.maxTempNumericUpDown.MaximumFloat = 255D;
-            this.maxTempNumericUpDown.Minimum = -255;
-            this.maxTempNumericUpDown.MinimumFloat = -255D;
-            this.maxTempNumericUpDown.Name = "maxTempNumericUpDown";
-            this.maxTempNumericUpDown.Size = new System.Drawing.Size(75, 21);
-            this.maxTempNumericUpDown.TabIndex = 8;
-            this.maxTempNumericUpDown.Text = "adiNumericUpDown1";
-            this.maxTempNumericUpDown.Thousands = false;
-            this.maxTempNumericUpDown.Value = 0;
-            this.maxTempNumericUpDown.ValueFloat = 140D;
-            this.maxTempNumericUpDown.ValueType = LookAndFeel.Common.Helpers.eValueType.Float;
-            this.maxTempNumericUpDown.ValueChanged += new System.EventHandler(this.maxTempNumericUpDown_ValueChanged);
+            this.maxVoltageNumericUpDown.DecimalPlaces = 1;
+            this.maxVoltageNumericUpDown.Enabled = false;
+            this.maxVoltageNumericUpDown.EnforceMultiple = false;
+            this.maxVoltageNumericUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.maxVoltageNumericUpDown.Increment = 1;
+            this.maxVoltageNumericUpDown.IncrementFloat = 0.1D;
+            this.maxVoltageNumericUpDown.Location = new System.Drawing.Point(142, 141);
+            this.maxVoltageNumericUpDown.Maximum = 255;
+            this.maxVoltageNumericUpDown.MaximumFloat = 255D;
+            this.maxVoltageNumericUpDown.Minimum = -255;
+            this.maxVoltageNumericUpDown.MinimumFloat = -255D;
+            this.maxVoltageNumericUpDown.Name = "maxVoltageNumericUpDown";
+            this.maxVoltageNumericUpDown.Size = new System.Drawing.Size(75, 21);
+            this.maxVoltageNumericUpDown.TabIndex = 8;
+            this.maxVoltageNumericUpDown.Text = "adiNumericUpDown1";
+            this.maxVoltageNumericUpDown.Thousands = false;
+            this.maxVoltageNumericUpDown.Value = 0;
+            this.maxVoltageNumericUpDown.ValueFloat = 140D;
+            this.maxVoltageNumericUpDown.ValueType = LookAndFeel.Common.Helpers.eValueType.Float;
+            this.maxVoltageNumericUpDown.ValueChanged += new System.EventHandler(this.maxVoltageNumericUpDown_ValueChanged);
             // 
             // label43
             // 
@@ -1280,28 +1280,28 @@ namespace OW05
             this.label43.TabIndex = 10;
             this.label43.Text = "Min Voltage";
             // 
-            // minTempNumericUpDown
+            // minVoltageNumericUpDown
             // 
-            this.minTempNumericUpDown.DecimalPlaces = 1;
-            this.minTempNumericUpDown.Enabled = false;
-            this.minTempNumericUpDown.EnforceMultiple = false;
-            this.minTempNumericUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.minTempNumericUpDown.Increment = 1;
-            this.minTempNumericUpDown.IncrementFloat = 0.1D;
-            this.minTempNumericUpDown.Location = new System.Drawing.Point(255, 141);
-            this.minTempNumericUpDown.Maximum = 255;
-            this.minTempNumericUpDown.MaximumFloat = 255D;
-            this.minTempNumericUpDown.Minimum = -255;
-            this.minTempNumericUpDown.MinimumFloat = -255D;
-            this.minTempNumericUpDown.Name = "minTempNumericUpDown";
-            this.minTempNumericUpDown.Size = new System.Drawing.Size(75, 21);
-            this.minTempNumericUpDown.TabIndex = 8;
-            this.minTempNumericUpDown.Text = "adiNumericUpDown1";
-            this.minTempNumericUpDown.Thousands = false;
-            this.minTempNumericUpDown.Value = -60;
-            this.minTempNumericUpDown.ValueFloat = -60D;
-            this.minTempNumericUpDown.ValueType = LookAndFeel.Common.Helpers.eValueType.Float;
-            this.minTempNumericUpDown.ValueChanged += new System.EventHandler(this.minTempNumericUpDown_ValueChanged);
+            this.minVoltageNumericUpDown.DecimalPlaces = 1;
+            this.minVoltageNumericUpDown.Enabled = false;
+            this.minVoltageNumericUpDown.EnforceMultiple = false;
+            this.minVoltageNumericUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.minVoltageNumericUpDown.Increment = 1;
+            this.minVoltageNumericUpDown.IncrementFloat = 0.1D;
+            this.minVoltageNumericUpDown.Location = new System.Drawing.Point(255, 141);
+            this.minVoltageNumericUpDown.Maximum = 255;
+            this.minVoltageNumericUpDown.MaximumFloat = 255D;
+            this.minVoltageNumericUpDown.Minimum = -255;
+            this.minVoltageNumericUpDown.MinimumFloat = -255D;
+            this.minVoltageNumericUpDown.Name = "minVoltageNumericUpDown";
+            this.minVoltageNumericUpDown.Size = new System.Drawing.Size(75, 21);
+            this.minVoltageNumericUpDown.TabIndex = 8;
+            this.minVoltageNumericUpDown.Text = "adiNumericUpDown1";
+            this.minVoltageNumericUpDown.Thousands = false;
+            this.minVoltageNumericUpDown.Value = -60;
+            this.minVoltageNumericUpDown.ValueFloat = -60D;
+            this.minVoltageNumericUpDown.ValueType = LookAndFeel.Common.Helpers.eValueType.Float;
+            this.minVoltageNumericUpDown.ValueChanged += new System.EventHandler(this.minVoltageNumericUpDown_ValueChanged);
             // 
             // debugstartPollingButton
             // 
@@ -1336,28 +1336,28 @@ namespace OW05
             this.debugAutoScaleMaxVoltageLabel.TabIndex = 10;
             this.debugAutoScaleMaxVoltageLabel.Text = "Max Voltage";
             // 
-            // debugmaxTempNumericUpDown
+            // debugmaxVoltageNumericUpDown
             // 
-            this.debugmaxTempNumericUpDown.DecimalPlaces = 1;
-            this.debugmaxTempNumericUpDown.Enabled = false;
-            this.debugmaxTempNumericUpDown.EnforceMultiple = false;
-            this.debugmaxTempNumericUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.debugmaxTempNumericUpDown.Increment = 1;
-            this.debugmaxTempNumericUpDown.IncrementFloat = 0.1D;
-            this.debugmaxTempNumericUpDown.Location = new System.Drawing.Point(146, 179);
-            this.debugmaxTempNumericUpDown.Maximum = 255;
-            this.debugmaxTempNumericUpDown.MaximumFloat = 255D;
-            this.debugmaxTempNumericUpDown.Minimum = -255;
-            this.debugmaxTempNumericUpDown.MinimumFloat = -255D;
-            this.debugmaxTempNumericUpDown.Name = "debugmaxTempNumericUpDown";
-            this.debugmaxTempNumericUpDown.Size = new System.Drawing.Size(75, 21);
-            this.debugmaxTempNumericUpDown.TabIndex = 8;
-            this.debugmaxTempNumericUpDown.Text = "adiNumericUpDown1";
-            this.debugmaxTempNumericUpDown.Thousands = false;
-            this.debugmaxTempNumericUpDown.Value = 0;
-            this.debugmaxTempNumericUpDown.ValueFloat = 140D;
-            this.debugmaxTempNumericUpDown.ValueType = LookAndFeel.Common.Helpers.eValueType.Float;
-            this.debugmaxTempNumericUpDown.ValueChanged += new System.EventHandler(this.debugmaxTempNumericUpDown_ValueChanged);
+            this.debugmaxVoltageNumericUpDown.DecimalPlaces = 1;
+            this.debugmaxVoltageNumericUpDown.Enabled = false;
+            this.debugmaxVoltageNumericUpDown.EnforceMultiple = false;
+            this.debugmaxVoltageNumericUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.debugmaxVoltageNumericUpDown.Increment = 1;
+            this.debugmaxVoltageNumericUpDown.IncrementFloat = 0.1D;
+            this.debugmaxVoltageNumericUpDown.Location = new System.Drawing.Point(146, 179);
+            this.debugmaxVoltageNumericUpDown.Maximum = 255;
+            this.debugmaxVoltageNumericUpDown.MaximumFloat = 255D;
+            this.debugmaxVoltageNumericUpDown.Minimum = -255;
+            this.debugmaxVoltageNumericUpDown.MinimumFloat = -255D;
+            this.debugmaxVoltageNumericUpDown.Name = "debugmaxVoltageNumericUpDown";
+            this.debugmaxVoltageNumericUpDown.Size = new System.Drawing.Size(75, 21);
+            this.debugmaxVoltageNumericUpDown.TabIndex = 8;
+            this.debugmaxVoltageNumericUpDown.Text = "adiNumericUpDown1";
+            this.debugmaxVoltageNumericUpDown.Thousands = false;
+            this.debugmaxVoltageNumericUpDown.Value = 0;
+            this.debugmaxVoltageNumericUpDown.ValueFloat = 140D;
+            this.debugmaxVoltageNumericUpDown.ValueType = LookAndFeel.Common.Helpers.eValueType.Float;
+            this.debugmaxVoltageNumericUpDown.ValueChanged += new System.EventHandler(this.debugmaxVoltageNumericUpDown_ValueChanged);
             // 
             // debugAutoScaleMinVoltageLabel
             // 
@@ -1368,28 +1368,28 @@ namespace OW05
             this.debugAutoScaleMinVoltageLabel.TabIndex = 10;
             this.debugAutoScaleMinVoltageLabel.Text = "Min Voltage";
             // 
-            // debugminTempNumericUpDown
+            // debugminVoltageNumericUpDown
             // 
-            this.debugminTempNumericUpDown.DecimalPlaces = 1;
-            this.debugminTempNumericUpDown.Enabled = false;
-            this.debugminTempNumericUpDown.EnforceMultiple = false;
-            this.debugminTempNumericUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
-            this.debugminTempNumericUpDown.Increment = 1;
-            this.debugminTempNumericUpDown.IncrementFloat = 0.1D;
-            this.debugminTempNumericUpDown.Location = new System.Drawing.Point(259, 179);
-            this.debugminTempNumericUpDown.Maximum = 255;
-            this.debugminTempNumericUpDown.MaximumFloat = 255D;
-            this.debugminTempNumericUpDown.Minimum = -255;
-            this.debugminTempNumericUpDown.MinimumFloat = -255D;
-            this.debugminTempNumericUpDown.Name = "debugminTempNumericUpDown";
-            this.debugminTempNumericUpDown.Size = new System.Drawing.Size(75, 21);
-            this.debugminTempNumericUpDown.TabIndex = 8;
-            this.debugminTempNumericUpDown.Text = "adiNumericUpDown1";
-            this.debugminTempNumericUpDown.Thousands = false;
-            this.debugminTempNumericUpDown.Value = -60;
-            this.debugminTempNumericUpDown.ValueFloat = -60D;
-            this.debugminTempNumericUpDown.ValueType = LookAndFeel.Common.Helpers.eValueType.Float;
-            this.debugminTempNumericUpDown.ValueChanged += new System.EventHandler(this.debugminTempNumericUpDown_ValueChanged);
+            this.debugminVoltageNumericUpDown.DecimalPlaces = 1;
+            this.debugminVoltageNumericUpDown.Enabled = false;
+            this.debugminVoltageNumericUpDown.EnforceMultiple = false;
+            this.debugminVoltageNumericUpDown.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
+            this.debugminVoltageNumericUpDown.Increment = 1;
+            this.debugminVoltageNumericUpDown.IncrementFloat = 0.1D;
+            this.debugminVoltageNumericUpDown.Location = new System.Drawing.Point(259, 179);
+            this.debugminVoltageNumericUpDown.Maximum = 255;
+            this.debugminVoltageNumericUpDown.MaximumFloat = 255D;
+            this.debugminVoltageNumericUpDown.Minimum = -255;
+            this.debugminVoltageNumericUpDown.MinimumFloat = -255D;
+            this.debugminVoltageNumericUpDown.Name = "debugminVoltageNumericUpDown";
+            this.debugminVoltageNumericUpDown.Size = new System.Drawing.Size(75, 21);
+            this.debugminVoltageNumericUpDown.TabIndex = 8;
+            this.debugminVoltageNumericUpDown.Text = "adiNumericUpDown1";
+            this.debugminVoltageNumericUpDown.Thousands = false;
+            this.debugminVoltageNumericUpDown.Value = -60;
+            this.debugminVoltageNumericUpDown.ValueFloat = -60D;
+            this.debugminVoltageNumericUpDown.ValueType = LookAndFeel.Common.Helpers.eValueType.Float;
+            this.debugminVoltageNumericUpDown.ValueChanged += new System.EventHandler(this.debugminVoltageNumericUpDown_ValueChanged);
             // 
             // debugAutoScale_Checkbox
             // 
@@ -1423,9 +1423,9 @@ namespace OW05
             this.panel5.Controls.Add(this.debugAccuracyTB);
             this.panel5.Controls.Add(this.debugAutoScale_Checkbox);
             this.panel5.Controls.Add(this.debugAutoScaleMaxVoltageLabel);
-            this.panel5.Controls.Add(this.debugmaxTempNumericUpDown);
+            this.panel5.Controls.Add(this.debugmaxVoltageNumericUpDown);
             this.panel5.Controls.Add(this.debugAutoScaleMinVoltageLabel);
-            this.panel5.Controls.Add(this.debugminTempNumericUpDown);
+            this.panel5.Controls.Add(this.debugminVoltageNumericUpDown);
             this.panel5.Controls.Add(this.debugstartPollingButton);
             this.panel5.Controls.Add(this.debugclearGraphButton);
             this.panel5.Dock = System.Windows.Forms.DockStyle.Fill;
@@ -2213,15 +2213,15 @@ namespace OW05
         private LookAndFeel.ADIButton clearGraphButton;
         private LookAndFeel.ADICheckBox autoScale_Checkbox;
         private System.Windows.Forms.Label label38;
-        private LookAndFeel.ADINumericUpDown maxTempNumericUpDown;
+        private LookAndFeel.ADINumericUpDown maxVoltageNumericUpDown;
         private System.Windows.Forms.Label label43;
-        private LookAndFeel.ADINumericUpDown minTempNumericUpDown;
+        private LookAndFeel.ADINumericUpDown minVoltageNumericUpDown;
         private LookAndFeel.ADIButton debugstartPollingButton;
         private LookAndFeel.ADIButton debugclearGraphButton;
         private System.Windows.Forms.Label debugAutoScaleMaxVoltageLabel;
-        private LookAndFeel.ADINumericUpDown debugmaxTempNumericUpDown;
+        private LookAndFeel.ADINumericUpDown debugmaxVoltageNumericUpDown;
         private System.Windows.Forms.Label debugAutoScaleMinVoltageLabel;
-        private LookAndFeel.ADINumericUpDown debugminTempNumericUpDown;
+        private LookAndFeel.ADINumericUpDown debugminVoltageNumericUpDown;
         private LookAndFeel.ADICheckBox debugAutoScale_Checkbox;
         private System.Windows.Forms.Panel panel5;
         private System.Windows.Forms.Label debugCurrentLabel;

@@ -893,14 +893,14 @@ namespace OW05
 
 
 
-            minTempNumericUpDown.Enabled =  enableAuto;
-            maxTempNumericUpDown.Enabled =  enableAuto;
+            minVoltageNumericUpDown.Enabled =  enableAuto;
+            maxVoltageNumericUpDown.Enabled =  enableAuto;
 
             // The manual range is seeded from the current axis range, rounded down to 0.1, with
             // 0.1 added to the maximum so the shown data stays inside. A CurrentMax of 3.47 gives
             // 3.5 and a CurrentMin of 0.23 gives 0.2.
-            maxTempNumericUpDown.ValueFloat = (float )(Math.Floor(scope1.YAxis.CurrentMax * 10) / 10) + 0.1;
-            minTempNumericUpDown.ValueFloat = (float)(Math.Floor(scope1.YAxis.CurrentMin * 10) / 10) ;
+            maxVoltageNumericUpDown.ValueFloat = (float )(Math.Floor(scope1.YAxis.CurrentMax * 10) / 10) + 0.1;
+            minVoltageNumericUpDown.ValueFloat = (float)(Math.Floor(scope1.YAxis.CurrentMin * 10) / 10) ;
 
             if (enableAuto == false)
             {
@@ -912,8 +912,8 @@ namespace OW05
                 scope1.YAxis.AutoScaling.EnabledMin = false;
                 scope1.YAxis.AutoScaling.EnabledMax = false;
 
-                scope1.YAxis.Max.Value = maxTempNumericUpDown.ValueFloat;
-                scope1.YAxis.Min.Value = minTempNumericUpDown.ValueFloat;
+                scope1.YAxis.Max.Value = maxVoltageNumericUpDown.ValueFloat;
+                scope1.YAxis.Min.Value = minVoltageNumericUpDown.ValueFloat;
             }
         }
 
@@ -923,13 +923,13 @@ namespace OW05
 
 
 
-            debugminTempNumericUpDown.Enabled = enableAuto;
-            debugmaxTempNumericUpDown.Enabled = enableAuto;
+            debugminVoltageNumericUpDown.Enabled = enableAuto;
+            debugmaxVoltageNumericUpDown.Enabled = enableAuto;
 
             // Same seeding as the main scope: a CurrentMax of 3.47 gives 3.5 and a CurrentMin of
             // 0.23 gives 0.2.
-            debugmaxTempNumericUpDown.ValueFloat = (float)(Math.Floor(scope2.YAxis.CurrentMax * 10) / 10) + 0.1;
-            debugminTempNumericUpDown.ValueFloat = (float)(Math.Floor(scope2.YAxis.CurrentMin * 10) / 10);
+            debugmaxVoltageNumericUpDown.ValueFloat = (float)(Math.Floor(scope2.YAxis.CurrentMax * 10) / 10) + 0.1;
+            debugminVoltageNumericUpDown.ValueFloat = (float)(Math.Floor(scope2.YAxis.CurrentMin * 10) / 10);
 
             if (enableAuto == false)
             {
@@ -941,57 +941,57 @@ namespace OW05
                 scope2.YAxis.AutoScaling.EnabledMin = false;
                 scope2.YAxis.AutoScaling.EnabledMax = false;
 
-                scope2.YAxis.Max.Value = debugmaxTempNumericUpDown.ValueFloat;
-                scope2.YAxis.Min.Value = debugminTempNumericUpDown.ValueFloat;
+                scope2.YAxis.Max.Value = debugmaxVoltageNumericUpDown.ValueFloat;
+                scope2.YAxis.Min.Value = debugminVoltageNumericUpDown.ValueFloat;
             }
 
         }
 
-        private void maxTempNumericUpDown_ValueChanged(object sender, EventArgs e)
+        private void maxVoltageNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             // The maximum is capped at 191.9375 and kept above the minimum. With the minimum at 5,
             // entering 4 sets the maximum to 6.
-            if (maxTempNumericUpDown.ValueFloat > 191.9375)
-                maxTempNumericUpDown.ValueFloat = (float)191.9375;
-            if (maxTempNumericUpDown.ValueFloat <= minTempNumericUpDown.ValueFloat)
-                maxTempNumericUpDown.ValueFloat = minTempNumericUpDown.ValueFloat + 1;
-            scope1.YAxis.Max.Value = maxTempNumericUpDown.ValueFloat;
+            if (maxVoltageNumericUpDown.ValueFloat > 191.9375)
+                maxVoltageNumericUpDown.ValueFloat = (float)191.9375;
+            if (maxVoltageNumericUpDown.ValueFloat <= minVoltageNumericUpDown.ValueFloat)
+                maxVoltageNumericUpDown.ValueFloat = minVoltageNumericUpDown.ValueFloat + 1;
+            scope1.YAxis.Max.Value = maxVoltageNumericUpDown.ValueFloat;
             scope1.ZoomOff();
         }
 
-        private void minTempNumericUpDown_ValueChanged(object sender, EventArgs e)
+        private void minVoltageNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             // The minimum is floored at -127 and kept below the maximum. With the maximum at 5,
             // entering 6 sets the minimum to 4.
-            if (minTempNumericUpDown.ValueFloat < -127.0)
-                minTempNumericUpDown.ValueFloat = (float)-127.0;
-            if (maxTempNumericUpDown.ValueFloat <= minTempNumericUpDown.ValueFloat)
-                minTempNumericUpDown.ValueFloat = maxTempNumericUpDown.ValueFloat - 1;
-            scope1.YAxis.Min.Value = minTempNumericUpDown.ValueFloat;
+            if (minVoltageNumericUpDown.ValueFloat < -127.0)
+                minVoltageNumericUpDown.ValueFloat = (float)-127.0;
+            if (maxVoltageNumericUpDown.ValueFloat <= minVoltageNumericUpDown.ValueFloat)
+                minVoltageNumericUpDown.ValueFloat = maxVoltageNumericUpDown.ValueFloat - 1;
+            scope1.YAxis.Min.Value = minVoltageNumericUpDown.ValueFloat;
             scope1.ZoomOff();
         }
 
-        private void debugmaxTempNumericUpDown_ValueChanged(object sender, EventArgs e)
+        private void debugmaxVoltageNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             // Same limits as the main scope's maximum: capped at 191.9375 and kept at least 1
             // above the minimum.
-            if (debugmaxTempNumericUpDown.ValueFloat > 191.9375)
-                debugmaxTempNumericUpDown.ValueFloat = (float)191.9375;
-            if (debugmaxTempNumericUpDown.ValueFloat <= debugminTempNumericUpDown.ValueFloat)
-                debugmaxTempNumericUpDown.ValueFloat = debugminTempNumericUpDown.ValueFloat + 1;
-            scope2.YAxis.Max.Value = debugmaxTempNumericUpDown.ValueFloat;
+            if (debugmaxVoltageNumericUpDown.ValueFloat > 191.9375)
+                debugmaxVoltageNumericUpDown.ValueFloat = (float)191.9375;
+            if (debugmaxVoltageNumericUpDown.ValueFloat <= debugminVoltageNumericUpDown.ValueFloat)
+                debugmaxVoltageNumericUpDown.ValueFloat = debugminVoltageNumericUpDown.ValueFloat + 1;
+            scope2.YAxis.Max.Value = debugmaxVoltageNumericUpDown.ValueFloat;
             scope2.ZoomOff();
         }
 
-        private void debugminTempNumericUpDown_ValueChanged(object sender, EventArgs e)
+        private void debugminVoltageNumericUpDown_ValueChanged(object sender, EventArgs e)
         {
             // Same limits as the main scope's minimum: floored at -127 and kept at least 1 below
             // the maximum.
-            if (debugminTempNumericUpDown.ValueFloat < -127.0)
-                debugminTempNumericUpDown.ValueFloat = (float)-127.0;
-            if (debugmaxTempNumericUpDown.ValueFloat <= debugminTempNumericUpDown.ValueFloat)
-                debugminTempNumericUpDown.ValueFloat = debugmaxTempNumericUpDown.ValueFloat - 1;
-            scope2.YAxis.Min.Value = debugminTempNumericUpDown.ValueFloat;
+            if (debugminVoltageNumericUpDown.ValueFloat < -127.0)
+                debugminVoltageNumericUpDown.ValueFloat = (float)-127.0;
+            if (debugmaxVoltageNumericUpDown.ValueFloat <= debugminVoltageNumericUpDown.ValueFloat)
+                debugminVoltageNumericUpDown.ValueFloat = debugmaxVoltageNumericUpDown.ValueFloat - 1;
+            scope2.YAxis.Min.Value = debugminVoltageNumericUpDown.ValueFloat;
             scope2.ZoomOff();
         }
 

@@ -433,8 +433,8 @@ namespace OW05
                 scope.YAxis.AutoScaling.EnabledMin = false;
                 scope.YAxis.AutoScaling.EnabledMax = false;
 
-                scope.YAxis.Max.Value = maxTempNumericUpDown.ValueFloat;
-                scope.YAxis.Min.Value = minTempNumericUpDown.ValueFloat;
+                scope.YAxis.Max.Value = maxVoltageNumericUpDown.ValueFloat;
+                scope.YAxis.Min.Value = minVoltageNumericUpDown.ValueFloat;
             }
 
             scope.Hold = false;
