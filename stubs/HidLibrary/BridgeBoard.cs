@@ -1,8 +1,7 @@
 // Plain stand-in for the bridge board, the one HID device that the HidLibrary stand-in reaches. A
-// device is not rebuilt here: this only lets the project's code run. It keeps to shared/DESIGN.md
-// ("What the code and the board stand-in agree on") and answers each command of Bridge's protocol
-// from its own state: interfaces, the amplifier chip's registers at I2C address 0x1C, pins,
-// loop-backs and the analog model.
+// device is not rebuilt here: this only lets the project's code run. It answers each command of
+// Bridge's protocol from its own state: interfaces, the amplifier chip's registers at I2C address
+// 0x1C, pins, loop-backs and the analog model.
 using System;
 using System.Collections.Generic;
 using System.Linq;
