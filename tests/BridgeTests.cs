@@ -137,7 +137,10 @@ namespace Tests
             Assert.Equal(Ok, bridge.SpiFrequency(0, 1000000));
             Assert.Equal(new UInt32[] { 0xA5, 0x3C }, bridge.SpiWrite(0, new UInt32[] { 0xA5, 0x3C }).Data);
             Assert.Equal(Ok, bridge.AddInterface(Bridge.InterfaceType.ThreeWireSpi, 1, Bridge.Pin.P1_0, Bridge.Pin.P1_1, Bridge.Pin.P1_3));
-            // The board reads as many bytes as asked for; the line gives back what was written.
+            // The board reads as many frames of the interface's width as asked for; the line gives
+            // back what was written.
+            Assert.Equal(new UInt32[] { 0x81 }, bridge.Spi3WireWriteRead(1, 1, 1, new UInt32[] { 0x81, 0x42 }).Data);
+            Assert.Equal(Ok, bridge.SpiFormat(1, 32, 0));
             Assert.Equal(new UInt32[] { 0x81 }, bridge.Spi3WireWriteRead(1, 1, 1, new UInt32[] { 0x81, 0x42 }).Data);
         }
 

@@ -45,6 +45,7 @@ namespace HidLibrary
         static Dictionary<byte, bool> _pinLevels;
         static Dictionary<byte, Queue<byte>> _uartFifo;
         static Dictionary<byte, float[]> _pwm;
+        static Dictionary<byte, int> _spiFrameBytes;
         static Queue<byte> _oneWireData;
 
         /// <summary>
@@ -73,6 +74,7 @@ namespace HidLibrary
                 _pinLevels = new Dictionary<byte, bool>();
                 _uartFifo = new Dictionary<byte, Queue<byte>>();
                 _pwm = new Dictionary<byte, float[]>();
+                _spiFrameBytes = new Dictionary<byte, int>();
                 _oneWireData = new Queue<byte>();
             }
         }
@@ -161,15 +163,19 @@ namespace HidLibrary
                 case 0x0A: // GetUniqueID
                     result = UniqueId;
                     break;
-                case 0x10: // SpiFormat
+                case 0x10: // SpiFormat: interface, bits, mode; a frame takes 1, 2 or 4 bytes
+                    _spiFrameBytes[args[0]] = args[1] > 16 ? 4 : args[1] > 8 ? 2 : 1;
+                    break;
                 case 0x11: // SpiFrequency
                     break;
                 case 0x12: // SpiWrite: what goes out on MOSI comes back on MISO
                     result = args.Skip(1).ToArray();
                     break;
                 case 0x13: // Spi3WireWriteRead: interface, read length, deassert, data
-                    // The shared line reads back what was written, then zeros, up to the read length.
-                    result = args.Skip(3).Concat(new byte[args[1]]).Take(args[1]).ToArray();
+                    // The read length counts frames (8 bits until SpiFormat sets another width): the
+                    // shared line reads back the frames written, then zero frames.
+                    int readBytes = args[1] * (_spiFrameBytes.ContainsKey(args[0]) ? _spiFrameBytes[args[0]] : 1);
+                    result = args.Skip(3).Concat(new byte[readBytes]).Take(readBytes).ToArray();
                     break;
                 case 0x20: // I2CFrequency
                     break;
